@@ -47,6 +47,7 @@ namespace BelviLix.Cloud.Api {
                 }
             } catch (Exception ex) {
                 httpStatusCode = CustomHttpStatusCode + " " + ex.Message;
+                return null;
             }
             httpStatusCode = httpStatus;
             return result;
@@ -111,7 +112,7 @@ namespace BelviLix.Cloud.Api {
                 return null;
             }
             HttpContent content = response.Content;
-            StreamContent streamContent = content as StreamContent;
+            HttpContent streamContent = content;
             if (streamContent == null) {
                 return null;
             }
@@ -129,7 +130,7 @@ namespace BelviLix.Cloud.Api {
                 return null;
             }
             HttpContent content = response.Content;
-            StreamContent streamContent = content as StreamContent;
+            HttpContent streamContent = content;
             if (streamContent == null) {
                 return null;
             }
@@ -167,7 +168,7 @@ namespace BelviLix.Cloud.Api {
         private static async Task<TokenResponse> GetTokenResponseAsync(string clientId, string clientSecret, string clientScope) {
             using (HttpClient client = new HttpClient()) {
                 client.BaseAddress = new Uri(ApiConstants.ApiBaseAddress);
-                DiscoveryResponse discoveryResponse = await client.GetDiscoveryDocumentAsync(ApiConstants.ApiAuthAddress);
+                DiscoveryDocumentResponse discoveryResponse = await client.GetDiscoveryDocumentAsync(ApiConstants.ApiAuthAddress);
                 if (discoveryResponse.IsError) {
                     httpStatus = CustomHttpStatusCode + " Cannot authenticate on BelviLix Cloud.";
                     throw new Exception("Cannot authenticate on BelviLix Cloud.");
@@ -237,8 +238,8 @@ namespace BelviLix.Cloud.Api {
     #endregion Subclasses
 
     public static class ApiConstants {
-        public const string ApiAuthAddress = "https://auth.partner-cloud.example/authserver";
-        public const string ApiBaseAddress = "https://api.partner-cloud.example";
+        public static string ApiAuthAddress => Environment.GetEnvironmentVariable("BELVILIX_AUTH_ADDRESS") ?? "https://auth.partner-cloud.example/authserver";
+        public static string ApiBaseAddress => Environment.GetEnvironmentVariable("BELVILIX_API_ADDRESS") ?? "https://api.partner-cloud.example";
         public const string ApiAttachmentResourcePath = "/api/attachment";
         public const string ApiDatabaseResourcePath = "/api/qpd/";
     }

@@ -114,7 +114,7 @@ namespace BelviLix.Cloud.Api
             }
 
             HttpContent content = response.Content;
-            if (!(content is StreamContent streamContent))
+            if (!(content is HttpContent streamContent))
             {
                 return null;
             }
@@ -145,7 +145,7 @@ namespace BelviLix.Cloud.Api
             }
 
             HttpContent content = response.Content;
-            if (!(content is StreamContent streamContent))
+            if (!(content is HttpContent streamContent))
             {
                 return null;
             }
@@ -166,7 +166,7 @@ namespace BelviLix.Cloud.Api
 
         private static async Task<HttpResponseMessage> CreateApiCallAsync(string accessToken, string apiResourcePath)
         {
-            string baseAddress = "https://partner-api.example";
+            string baseAddress = Environment.GetEnvironmentVariable("BELVILIX_API_ADDRESS") ?? "https://partner-api.example";
             using (HttpClient httpClient = new HttpClient { BaseAddress = new Uri(baseAddress) })
             {
                 httpClient.SetBearerToken(accessToken);
@@ -176,7 +176,7 @@ namespace BelviLix.Cloud.Api
 
         private static async Task<TokenResponse> GetTokenResponseAsync(string clientId, string clientSecret, string clientScope)
         {
-            string baseAddress = "https://partner-api.example", tokenAddress = "https://auth.example/authserver";
+            string baseAddress = Environment.GetEnvironmentVariable("BELVILIX_API_ADDRESS") ?? "https://partner-api.example", tokenAddress = Environment.GetEnvironmentVariable("BELVILIX_AUTH_ADDRESS") ?? "https://auth.example/authserver";
 
             using (HttpClient client = new HttpClient())
             {

@@ -1,0 +1,5 @@
+namespace PartnerApi.DalneNex
+{
+    // Named only in the signatures of IPartnerApiClient.
+    public class FileResponse { }
+}

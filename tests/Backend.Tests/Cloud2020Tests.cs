@@ -1,0 +1,66 @@
+extern alias Cloud2020;
+
+using System;
+using System.IO;
+using System.Threading;
+using Xunit;
+using Api = Cloud2020::BelviLix.Cloud.Api.Api;
+using DbParameters = Cloud2020::BelviLix.Cloud.Api.DbParameters;
+
+namespace Backend.Tests
+{
+    // 002_BelviLixCloudAPI (2020.9.1): Api.GetQmodel and Api.GetDatabaseStream
+    public class Cloud2020Tests
+    {
+        private static Api NewApi() => new Api(CloudStandIn.ClientId, CloudStandIn.ClientSecret);
+
+        [Fact]
+        public void GetQmodelReturnsTheStoredModelAsBase64With200()
+        {
+            using var cloud = new CloudStandIn();
+
+            string qmd = NewApi().GetQmodel(CloudStandIn.QmodelId, out string status);
+
+            Assert.Equal(Convert.ToBase64String(CloudStandIn.Qmodel), qmd);
+            Assert.Equal("200", status);
+        }
+
+        [Fact]
+        public void GetQmodelTakesANewTokenWhenTheOldOneHasExpired()
+        {
+            using var cloud = new CloudStandIn(tokenLifetime: 1);
+            NewApi().GetQmodel(CloudStandIn.QmodelId, out _);
+
+            Thread.Sleep(1500);
+            string qmd = NewApi().GetQmodel(CloudStandIn.QmodelId, out string status);
+
+            Assert.Equal(Convert.ToBase64String(CloudStandIn.Qmodel), qmd);
+            Assert.Equal("200", status);
+        }
+
+        [Fact]
+        public void GetDatabaseStreamFindsTheProductOfTheDictionaryClass()
+        {
+            using var cloud = new CloudStandIn();
+
+            MemoryStream stream = NewApi().GetDatabaseStream(new DbParameters(CloudStandIn.Manufacturer, "hShuntStation", CloudStandIn.RawQpdId), out string status);
+
+            Assert.Equal(CloudStandIn.RawDatabase, stream.ToArray());
+            Assert.Equal("200", status);
+        }
+
+        [Fact]
+        public void GetDatabaseStreamAnswers590WhenNoProductOfTheClassAndMarketAreaHasTheQpdId()
+        {
+            using var cloud = new CloudStandIn();
+            const string notFound = "590 Could not find the product data from BelviLix Cloud.";
+
+            Assert.Null(NewApi().GetDatabaseStream(new DbParameters(CloudStandIn.Manufacturer, "hShuntStation", "unknown"), out string status));
+            Assert.Equal(notFound, status);
+            Assert.Null(NewApi().GetDatabaseStream(new DbParameters(CloudStandIn.Manufacturer, "62", "SE", CloudStandIn.RawQpdId), out status));
+            Assert.Equal(notFound, status);
+            Assert.NotNull(NewApi().GetDatabaseStream(new DbParameters(CloudStandIn.Manufacturer, "62", "FI", CloudStandIn.RawQpdId), out status));
+            Assert.Equal("200", status);
+        }
+    }
+}
