@@ -36,7 +36,7 @@ namespace BelviLix.Cloud.Api
 
         private TokenResponse GetTokenResponse()
         {
-            if (TokenResponse != null) return TokenResponse; // Get the token response only once
+            if (TokenResponse != null && !TokenResponse.IsError) return TokenResponse; // Get the token response only once, unless it failed
 
             TokenResponse = Task.Run(async () => { return await GetTokenResponseAsync(ClientId, ClientSecret, ClientScope); }).GetAwaiter().GetResult();
             return TokenResponse;

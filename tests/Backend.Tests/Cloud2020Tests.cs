@@ -18,8 +18,11 @@ namespace Backend.Tests
         public void GetQmodelReturnsTheStoredModelAsBase64With200()
         {
             using var cloud = new CloudStandIn();
+            // A failed token request is not kept: the next call asks for a new token.
+            Assert.Null(new Api(CloudStandIn.ClientId, "wrong secret").GetQmodel(CloudStandIn.QmodelId, out string status));
+            Assert.Equal("400", status);
 
-            string qmd = NewApi().GetQmodel(CloudStandIn.QmodelId, out string status);
+            string qmd = NewApi().GetQmodel(CloudStandIn.QmodelId, out status);
 
             Assert.Equal(Convert.ToBase64String(CloudStandIn.Qmodel), qmd);
             Assert.Equal("200", status);
@@ -61,6 +64,8 @@ namespace Backend.Tests
             Assert.Equal(notFound, status);
             Assert.NotNull(NewApi().GetDatabaseStream(new DbParameters(CloudStandIn.Manufacturer, "62", "FI", CloudStandIn.RawQpdId), out status));
             Assert.Equal("200", status);
+            Assert.Null(NewApi().GetDatabaseStream(new DbParameters("not a guid", "hShuntStation", CloudStandIn.RawQpdId), out status));
+            Assert.StartsWith("590 ", status);
         }
     }
 }

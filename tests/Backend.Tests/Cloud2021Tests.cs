@@ -16,8 +16,11 @@ namespace Backend.Tests
         public void GetQmodelReturnsTheStoredModelAsBase64With200()
         {
             using var cloud = new CloudStandIn();
+            // A failed token request is not kept: the next call asks for a new token.
+            Assert.Null(new Api(CloudStandIn.ClientId, "wrong secret").GetQmodel(CloudStandIn.QmodelId, out string status));
+            Assert.Equal("400", status);
 
-            string qmd = NewApi().GetQmodel(CloudStandIn.QmodelId, out string status);
+            string qmd = NewApi().GetQmodel(CloudStandIn.QmodelId, out status);
 
             Assert.Equal(Convert.ToBase64String(CloudStandIn.Qmodel), qmd);
             Assert.Equal("200", status);
@@ -51,6 +54,8 @@ namespace Backend.Tests
 
             Assert.Null(NewApi().GetDatabaseStream(new DbParameters(CloudStandIn.Manufacturer, 62, "unknown"), out string status));
             Assert.Equal("590 Could not find the product data from BelviLix Cloud.", status);
+            Assert.Null(NewApi().GetDatabaseStream(new DbParameters("not a guid", 62, CloudStandIn.RawQpdId), out status));
+            Assert.StartsWith("590 ", status);
         }
 
         [Fact]

@@ -25,6 +25,13 @@ namespace Backend.Tests
 
             Assert.Equal("404", new API(CloudStandIn.ClientId, CloudStandIn.ClientSecret).GetQmodel("unknown"));
             Assert.Null(new API(CloudStandIn.ClientId, "wrong secret").GetQmodel(CloudStandIn.QmodelId));
+
+            // A token request that fails for a while is not kept: a later call asks for a new token.
+            var api = new API(CloudStandIn.ClientId, CloudStandIn.ClientSecret);
+            cloud.ReplaceInCatalog(CloudStandIn.ClientSecret, "another secret");
+            Assert.Null(api.GetQmodel(CloudStandIn.QmodelId));
+            cloud.ReplaceInCatalog("another secret", CloudStandIn.ClientSecret);
+            Assert.Equal(Convert.ToBase64String(CloudStandIn.Qmodel), api.GetQmodel(CloudStandIn.QmodelId));
         }
 
         [Fact]

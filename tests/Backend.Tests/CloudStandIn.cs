@@ -76,6 +76,13 @@ namespace Backend.Tests
             return "http://127.0.0.1:" + port;
         }
 
+        /// <summary>Replaces a text in the catalog, which the stand-in reads at each request.</summary>
+        public void ReplaceInCatalog(string oldText, string newText)
+        {
+            string catalog = Path.Combine(data, "catalog.json");
+            File.WriteAllText(catalog, File.ReadAllText(catalog).Replace(oldText, newText));
+        }
+
         public void Dispose()
         {
             app.StopAsync().GetAwaiter().GetResult();

@@ -75,7 +75,9 @@ namespace BelviLix.Cloud.Api {
                 if(newResult != null) {
                     result = newResult;
                 }
-            } catch (Exception) {
+            } catch (Exception ex) {
+                httpStatusCode = CustomHttpStatusCode + " " + ex.Message;
+                return null;
             }
             httpStatusCode = httpStatus;
             return result;
@@ -188,7 +190,7 @@ namespace BelviLix.Cloud.Api {
             if (resetToken) {
                 tokenResponse = null;
             }
-            if (tokenResponse == null) {
+            if (tokenResponse == null || tokenResponse.IsError) {
                 tokenResponse = Task.Run(async () => await GetTokenResponseAsync(clientId, clientSecret, clientScope)).GetAwaiter().GetResult();
             }
             return tokenResponse;

@@ -84,8 +84,10 @@ namespace BelviLix.Cloud.Api
                         ).GetAwaiter().GetResult();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                httpStatusCode = CustomHttpStatusCode + " " + ex.Message;
+                return null;
             }
             httpStatusCode = httpStatus;
             return stream;
@@ -208,7 +210,7 @@ namespace BelviLix.Cloud.Api
                 tokenResponse = null;
             }
 
-            if (tokenResponse == null)
+            if (tokenResponse == null || tokenResponse.IsError)
             {
                 tokenResponse = Task.Run(async () => await GetTokenResponseAsync(clientId, clientSecret, clientScope)).GetAwaiter().GetResult();
             }
