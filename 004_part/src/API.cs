@@ -48,7 +48,7 @@ namespace BelviLix.Cloud.Api
 
             var httpResponseMessage = await CreateApiCallAsync(tokenResponse.AccessToken, ApiConstants.ApiResourcePath + "/qmodel?qmodelId=" + Uri.EscapeDataString(qmodelId) + "&filename=" + Uri.EscapeDataString(qmodelId) + ".qmd");
             if (httpResponseMessage.StatusCode != HttpStatusCode.OK) return ((int)httpResponseMessage.StatusCode).ToString();
-            return (httpResponseMessage.Content is HttpContent ? Convert.ToBase64String(Task.Run(async () => { return (await ((HttpContent)httpResponseMessage.Content).ReadAsByteArrayAsync()); }).GetAwaiter().GetResult()) : string.Empty);
+            return (httpResponseMessage.Content != null ? Convert.ToBase64String(Task.Run(async () => { return (await httpResponseMessage.Content.ReadAsByteArrayAsync()); }).GetAwaiter().GetResult()) : string.Empty);
         }
 
         private async static Task<HttpResponseMessage> CreateApiCallAsync(string accessToken, string apiResourcePath)

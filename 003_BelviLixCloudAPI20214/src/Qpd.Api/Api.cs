@@ -114,11 +114,10 @@ namespace BelviLix.Cloud.Api {
                 return null;
             }
             HttpContent content = response.Content;
-            HttpContent streamContent = content;
-            if (streamContent == null) {
+            if (content == null) {
                 return null;
             }
-            return Convert.ToBase64String(Task.Run(async () => await streamContent.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
+            return Convert.ToBase64String(Task.Run(async () => await content.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
         }
 
         private static async Task<MemoryStream> GetQdatabaseTask(TokenResponse tokenResponse, string resourceId) {
@@ -132,11 +131,10 @@ namespace BelviLix.Cloud.Api {
                 return null;
             }
             HttpContent content = response.Content;
-            HttpContent streamContent = content;
-            if (streamContent == null) {
+            if (content == null) {
                 return null;
             }
-            return new MemoryStream(Task.Run(async () => await streamContent.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
+            return new MemoryStream(Task.Run(async () => await content.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
         }
 
         private static void DebugWriteResponse(string resourceId, HttpResponseMessage response) {

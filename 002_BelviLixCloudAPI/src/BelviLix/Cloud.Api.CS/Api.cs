@@ -116,13 +116,13 @@ namespace BelviLix.Cloud.Api
             }
 
             HttpContent content = response.Content;
-            if (!(content is HttpContent streamContent))
+            if (content == null)
             {
                 return null;
             }
 
             return Convert.ToBase64String(
-                Task.Run(async () => await streamContent.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
+                Task.Run(async () => await content.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
         }
 
         private static async Task<MemoryStream> GetQdatabaseTask(TokenResponse tokenResponse, string resourceId)
@@ -147,12 +147,12 @@ namespace BelviLix.Cloud.Api
             }
 
             HttpContent content = response.Content;
-            if (!(content is HttpContent streamContent))
+            if (content == null)
             {
                 return null;
             }
 
-            return new MemoryStream(Task.Run(async () => await streamContent.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
+            return new MemoryStream(Task.Run(async () => await content.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
         }
 
         private static void DebugWriteResponse(string resourceId, HttpResponseMessage response)
