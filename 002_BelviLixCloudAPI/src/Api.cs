@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Json;
 using System.Threading.Tasks;
 
@@ -16,13 +17,13 @@ namespace BelviLix.Cloud.Api
     public class Api
     {
         private const string CustomHttpStatusCode = "590";
-        private static string httpStatus = ((int)HttpStatusCode.OK).ToString();
+        private string httpStatus = ((int)HttpStatusCode.OK).ToString();
 
         private readonly string clientId;
         private readonly string clientSecret;
         private string clientScope = "belvilix.partner.api";
 
-        private static TokenResponse tokenResponse;
+        private TokenResponse tokenResponse;
 
         public Api(string clientId, string clientSecret)
         {
@@ -30,6 +31,7 @@ namespace BelviLix.Cloud.Api
             this.clientSecret = clientSecret;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public string GetQmodel(string qmodelId, out string httpStatusCode)
         {
             string qmd = null;
@@ -53,6 +55,7 @@ namespace BelviLix.Cloud.Api
             return qmd;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public MemoryStream GetDatabaseStream(DbParameters parameters, out string httpStatusCode)
         {
             MemoryStream stream = null;
@@ -93,13 +96,17 @@ namespace BelviLix.Cloud.Api
             return stream;
         }
 
-        private static async Task<string> GetQmodelTask(TokenResponse tokenResponse, string qmodelId)
+        private async Task<string> GetQmodelTask(TokenResponse tokenResponse, string qmodelId)
         {
             if (tokenResponse == null ||
                 tokenResponse.IsError ||
                 string.IsNullOrEmpty(tokenResponse.AccessToken) ||
                 string.IsNullOrEmpty(qmodelId))
             {
+                if (string.IsNullOrEmpty(qmodelId))
+                {
+                    httpStatus = CustomHttpStatusCode + " No qmodel id given.";
+                }
                 return null;
             }
 
@@ -125,7 +132,7 @@ namespace BelviLix.Cloud.Api
                 Task.Run(async () => await content.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
         }
 
-        private static async Task<MemoryStream> GetQdatabaseTask(TokenResponse tokenResponse, string resourceId)
+        private async Task<MemoryStream> GetQdatabaseTask(TokenResponse tokenResponse, string resourceId)
         {
             if (tokenResponse == null ||
                 tokenResponse.IsError ||
@@ -176,7 +183,7 @@ namespace BelviLix.Cloud.Api
             }
         }
 
-        private static async Task<TokenResponse> GetTokenResponseAsync(string clientId, string clientSecret, string clientScope)
+        private async Task<TokenResponse> GetTokenResponseAsync(string clientId, string clientSecret, string clientScope)
         {
             string baseAddress = Environment.GetEnvironmentVariable("BELVILIX_API_ADDRESS") ?? "https://partner-api.example", tokenAddress = Environment.GetEnvironmentVariable("BELVILIX_AUTH_ADDRESS") ?? "https://auth.example/authserver";
 
