@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 
 using IdentityModel.Client;
@@ -17,11 +18,11 @@ namespace BelviLix.Cloud.Api {
 
         #region Properties
 
-        private static TokenResponse tokenResponse;
+        private TokenResponse tokenResponse;
 
         private const string CustomHttpStatusCode = "590";
 
-        private static string httpStatus = ((int)HttpStatusCode.OK).ToString();
+        private string httpStatus = ((int)HttpStatusCode.OK).ToString();
 
         private readonly string clientId;
         private readonly string clientSecret;
@@ -36,6 +37,7 @@ namespace BelviLix.Cloud.Api {
             this.clientSecret = clientSecret;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public string GetQmodel(string qmodelId, out string httpStatusCode) {
             string result = null;
             // Catch any unexpected exceptions...
@@ -53,6 +55,7 @@ namespace BelviLix.Cloud.Api {
             return result;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public MemoryStream GetDatabaseStream(DbParameters parameters, out string httpStatusCode) {
             MemoryStream result = null;
             try {
@@ -103,8 +106,11 @@ namespace BelviLix.Cloud.Api {
 
         #region Other methods
 
-        private static async Task<string> GetQmodelTask(TokenResponse tokenResponse, string qmodelId) {
+        private async Task<string> GetQmodelTask(TokenResponse tokenResponse, string qmodelId) {
             if (tokenResponse == null || tokenResponse.IsError || string.IsNullOrEmpty(tokenResponse.AccessToken) || string.IsNullOrEmpty(qmodelId)) {
+                if (string.IsNullOrEmpty(qmodelId)) {
+                    httpStatus = CustomHttpStatusCode + " No qmodel id given.";
+                }
                 return null;
             }
             HttpResponseMessage response = await CreateApiCallAsync(tokenResponse.AccessToken, ApiConstants.ApiAttachmentResourcePath + "/qmodel?qmodelId=" + Uri.EscapeDataString(qmodelId) + "&filename=" + Uri.EscapeDataString(qmodelId) + ".qmd");
@@ -120,7 +126,7 @@ namespace BelviLix.Cloud.Api {
             return Convert.ToBase64String(Task.Run(async () => await content.ReadAsByteArrayAsync()).GetAwaiter().GetResult());
         }
 
-        private static async Task<MemoryStream> GetQdatabaseTask(TokenResponse tokenResponse, string resourceId) {
+        private async Task<MemoryStream> GetQdatabaseTask(TokenResponse tokenResponse, string resourceId) {
             if (tokenResponse == null || tokenResponse.IsError || string.IsNullOrEmpty(tokenResponse.AccessToken) || string.IsNullOrEmpty(resourceId)) {
                 return null;
             }
@@ -165,7 +171,7 @@ namespace BelviLix.Cloud.Api {
             }
         }
 
-        private static async Task<TokenResponse> GetTokenResponseAsync(string clientId, string clientSecret, string clientScope) {
+        private async Task<TokenResponse> GetTokenResponseAsync(string clientId, string clientSecret, string clientScope) {
             using (HttpClient client = new HttpClient()) {
                 client.BaseAddress = new Uri(ApiConstants.ApiBaseAddress);
                 DiscoveryDocumentResponse discoveryResponse = await client.GetDiscoveryDocumentAsync(ApiConstants.ApiAuthAddress);

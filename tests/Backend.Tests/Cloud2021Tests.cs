@@ -1,6 +1,8 @@
 extern alias Cloud2021;
 
 using System;
+using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 using Api = Cloud2021::BelviLix.Cloud.Api.Api;
 using DbParameters = Cloud2021::BelviLix.Cloud.Api.DbParameters;
@@ -20,10 +22,31 @@ namespace Backend.Tests
             Assert.Null(new Api(CloudStandIn.ClientId, "wrong secret").GetQmodel(CloudStandIn.QmodelId, out string status));
             Assert.Equal("400", status);
 
-            string qmd = NewApi().GetQmodel(CloudStandIn.QmodelId, out status);
+            Api api = NewApi();
+            string qmd = api.GetQmodel(CloudStandIn.QmodelId, out status);
 
             Assert.Equal(Convert.ToBase64String(CloudStandIn.Qmodel), qmd);
             Assert.Equal("200", status);
+            // No model id, no request: the status is not the one of the call before.
+            Assert.Null(api.GetQmodel("", out status));
+            Assert.Equal("590 No qmodel id given.", status);
+            // Each client keeps its own token: a wrong secret is not passed on another client's token.
+            Assert.Null(new Api(CloudStandIn.ClientId, "wrong secret").GetQmodel(CloudStandIn.QmodelId, out status));
+            Assert.Equal("400", status);
+        }
+
+        [Fact]
+        public void GetQmodelCallsInParallelEachAnswerTheirOwnStatus()
+        {
+            using var cloud = new CloudStandIn();
+            Api api = NewApi();
+            api.GetQmodel(CloudStandIn.QmodelId, out _);
+
+            Task.WaitAll(Enumerable.Range(0, 16).Select(i => Task.Factory.StartNew(() =>
+            {
+                string qmd = (i % 4 < 2 ? api : NewApi()).GetQmodel(i % 2 == 0 ? CloudStandIn.QmodelId : "missing", out string status);
+                Assert.Equal(qmd == null ? "404" : "200", status);
+            }, TaskCreationOptions.LongRunning)).ToArray());
         }
 
         [Fact]

@@ -10,7 +10,7 @@ using BelviLixCloud;
 using Microsoft.AspNetCore.Builder;
 using Xunit;
 
-// The clients read their addresses from the environment and keep their tokens in static fields: one test at a time.
+// The clients read their addresses from the environment: one test at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Backend.Tests
